@@ -1,0 +1,7 @@
+namespace DRAVATRO.Bean.HeThong
+{
+    public class UserInforBean
+    {
+        public string UserName { get; set; }
+    }
+}
