@@ -16,20 +16,6 @@ public class Header : System.Web.UI.UserControl
     protected HtmlTable tblLogin;
     protected string strUrl;
 
-    protected DefaultProfile Profile
-    {
-        get
-        {
-            return (DefaultProfile)Context.Profile;
-        }
-    }
-    protected ASP.global_asax ApplicationInstance
-    {
-        get
-        {
-            return (ASP.global_asax)Context.ApplicationInstance;
-        }
-    }
     protected void Page_Load(object sender, EventArgs e)
     {
         strUrl = ConfigurationManager.AppSettings["Url"];
